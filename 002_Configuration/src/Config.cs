@@ -42,51 +42,21 @@ namespace Configuration
 
     private void SetMissingValues()
     {
-      // These are the same five entries as in CreateInitialConfiguration, so keep both lists in
-      // step.
+      // Each default comes from the same factory as in CreateInitialConfiguration.
       if (Information.Resolutions == null || Information.Resolutions.Count == 0)
       {
-        Information.Resolutions = new List<Resolution>
-        {
-          new Resolution(Precision.Excellent, 1.125f, 10, 4),
-          new Resolution(Precision.Good, 2.25f, 20, 6),
-          new Resolution(Precision.Average, 4.5f, 40, 8),
-          new Resolution(Precision.BelowAverage, 9, 80, 10),
-          new Resolution(Precision.Beasty, 18, 160, 12)
-        };
+        Information.Resolutions = CreateDefaultResolutions();
       }
       // A missing Radius reads as 0 without the [StrictlyPositive] check firing. Anything up to
       // 0.01 counts as unset.
       if (Information.Turntable.Radius <= 0.01)
-        Information.Turntable.Radius = 6.25;
+        Information.Turntable.Radius = CreateDefaultTurntable().Radius;
       // 0 passes [Positive] but is still replaced by the default of 5.
       if (Information.Turntable.SafetyDistance == 0)
-        Information.Turntable.SafetyDistance = 5;
-      // These match the Filter defaults in CreateInitialConfiguration.
+        Information.Turntable.SafetyDistance = CreateDefaultTurntable().SafetyDistance;
       if (null == Information.Filter)
       {
-        Information.Filter = new Filter
-        {
-          UseHslFilter = true,
-          SaturationMin = 0.05f,
-          SaturationMax = 1,
-          LuminanceMin = 0.05f,
-          LuminanceMax = 1,
-          HueMin = 280,
-          HueMax = 340,
-          UseColorFilter = true,
-          FilterRedMin = 252,
-          FilterRedMax = 255,
-          FilterGreenMin = 0,
-          FilterGreenMax = 255,
-          FilterBlueMin = 0,
-          FilterBlueMax = 255,
-          GrayFilter = Model.Filters.GrayFilter.BT709,
-          UseThresholdFilter = true,
-          Threshold = 40,
-          UseErosionFilter = true,
-          UseDiletationFilter = true
-        };
+        Information.Filter = CreateDefaultFilter();
       }
     }
 
@@ -109,7 +79,27 @@ namespace Configuration
       var information = new Information();
 
       information.Language = Language.English;
-      information.Camera = new Camera
+      information.Camera = CreateDefaultCamera();
+      // 200 × 16 gives 3200 microsteps per turn. The resolution table agrees: 10 × 360 / 3200 =
+      // 1.125°.
+      information.Motor = CreateDefaultMotor();
+      information.Laser = CreateDefaultLaser();
+      information.Turntable = CreateDefaultTurntable();
+
+      information.VisibleLimit = CreateDefaultVisibleLimits();
+
+      information.Arduino = CreateDefaultArduinoSettings();
+      information.Places = CreateDefaultPlaces();
+      information.Resolutions = CreateDefaultResolutions();
+
+      information.Filter = CreateDefaultFilter();
+
+      return information;
+    }
+
+    public static Camera CreateDefaultCamera()
+    {
+      return new Camera
       {
         Name = "",
         Moniker = "",
@@ -118,15 +108,21 @@ namespace Configuration
         Height = 960,
         WorldWidth = 24.6f
       };
-      // 200 × 16 gives 3200 microsteps per turn. The resolution table agrees: 10 × 360 / 3200 =
-      // 1.125°.
-      information.Motor = new Motor
+    }
+
+    public static Motor CreateDefaultMotor()
+    {
+      return new Motor
       {
         Steps = 200,
         MicroSteps = 16,
         MicroStepsEnabled = true
       };
-      information.Laser = new Laser
+    }
+
+    public static Laser CreateDefaultLaser()
+    {
+      return new Laser
       {
         WorldCoordinates = new Coordinates { X = 14, Y = 6.4f, Z = 28.8f },
         UpperRange = 0,
@@ -136,25 +132,39 @@ namespace Configuration
         SwipeMax = 70,
         MotorEnabled = false
       };
-      information.Turntable = new Turntable
+    }
+
+    public static Turntable CreateDefaultTurntable()
+    {
+      return new Turntable
       {
         WorldCoordinates = new Coordinates { X = 0, Y = 0, Z = 7.5f },
         Radius = 6.25,
         SafetyDistance = 5
       };
+    }
 
-      information.VisibleLimit = new Line
+    public static Line CreateDefaultVisibleLimits()
+    {
+      return new Line
       {
         PercentFromTop = 75,
         Color = Color.Blue
       };
+    }
 
-      information.Arduino = new Arduino
+    public static Arduino CreateDefaultArduinoSettings()
+    {
+      return new Arduino
       {
         Port = string.Empty,
         BaudRate = 9600
       };
-      information.Places = new Places
+    }
+
+    public static Places CreateDefaultPlaces()
+    {
+      return new Places
       {
         ImageSubPath = "Images",
         LogSubPath = "Logs",
@@ -162,7 +172,11 @@ namespace Configuration
         SaveImages = false,
         FileFormat = FileFormat.Ascii
       };
-      information.Resolutions = new List<Resolution>
+    }
+
+    public static List<Resolution> CreateDefaultResolutions()
+    {
+      return new List<Resolution>
       {
         new Resolution(Precision.Excellent, 1.125f, 10, 4),
         new Resolution(Precision.Good, 2.25f, 20, 6),
@@ -170,8 +184,11 @@ namespace Configuration
         new Resolution(Precision.BelowAverage, 9, 80, 10),
         new Resolution(Precision.Beasty, 18, 160, 12)
       };
+    }
 
-      information.Filter = new Filter
+    public static Filter CreateDefaultFilter()
+    {
+      return new Filter
       {
         UseHslFilter = true,
         SaturationMin = 0.05f,
@@ -187,14 +204,12 @@ namespace Configuration
         FilterGreenMax = 255,
         FilterBlueMin = 0,
         FilterBlueMax = 255,
-        GrayFilter = Model.Filters.GrayFilter.BT709,
+        GrayFilter = GrayFilter.BT709,
         UseThresholdFilter = true,
         Threshold = 40,
         UseErosionFilter = true,
         UseDiletationFilter = true
       };
-
-      return information;
     }
   }
 }

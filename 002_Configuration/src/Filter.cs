@@ -1,9 +1,3 @@
-#region
-
-using Model.Filters;
-
-#endregion
-
 namespace Configuration
 {
   public class Filter

@@ -27,5 +27,16 @@ namespace Configuration
     /// Normally on for more smoothly operation running the motor, but some time better to use sweep steps to be more accurate
     /// </summary>
     public bool MicroStepsEnabled { get; set; }
+
+    public double DegPerStep()
+    {
+      double steps = Steps;
+      double microsteps = MicroSteps;
+
+      // Degrees turned by one microstep: a full turn divided by Steps times MicroSteps, e.g.
+      // 200 steps with 16 microsteps gives 360 / 3200 = 0.1125. Both are converted to double
+      // first, so the product cannot overflow int.
+      return 360.0 / (steps * microsteps);
+    }
   }
 }

@@ -12,8 +12,9 @@ namespace Configuration
   {
     /// <summary>
     /// With the default motor, Degrees equals Steps × 360 / 3200, for example 40 steps give 4.5°.
+    /// The tables in Resolutions leave out sweepSteps: their scan sweeps the laser by 4.
     /// </summary>
-    public Resolution(Precision precision, float degrees, int steps, int sweepSteps)
+    public Resolution(Precision precision, float degrees, int steps, int sweepSteps = 4)
     {
       Precision = precision;
       Degrees = degrees;

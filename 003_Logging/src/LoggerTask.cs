@@ -28,7 +28,9 @@ namespace Logging
         /// </summary>
         public void DoWork()
         {
-            while (!stop)
+            // After Stop the entries queued before the wake-up marker are still written, so the
+            // file is complete when it is closed.
+            while (!stop || logEntries.Count > 0)
             {
                 // Take blocks until an entry arrives, so the stop flag is rechecked only after
                 // each item.

@@ -1,9 +1,6 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using PostSharp.Aspects;
-using Simple3DScan.Configuration;
-using Simple3DScan.logging;
 using Syncfusion.Windows.Forms.Tools;
 using Translator;
 

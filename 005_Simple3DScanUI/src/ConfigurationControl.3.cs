@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using Configuration;
 using Logging;
-using PCDWriter;
 using SharedObjects;
 
 // ReSharper disable LocalizableElement

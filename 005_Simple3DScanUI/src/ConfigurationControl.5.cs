@@ -2,13 +2,8 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using PCDWriter.FileFormat;
-using PostSharp;
-using Simple3DScan.Configuration;
-using Simple3DScan.Controller;
-using Simple3DScan.Logging;
-using Simple3DScan.Translator;
-using Config = Simple3DScan.Configuration.Config;
+using Configuration;
+using SharedObjects;
 
 namespace Simple3DScan.UI
 {

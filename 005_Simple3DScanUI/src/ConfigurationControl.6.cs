@@ -3,12 +3,8 @@ using System.IO.Ports;
 using System.Reflection;
 using System.Windows.Forms;
 using Logging;
-using PostSharp.Patterns.Diagnostics;
 using SharedObjects;
-using Simple3DScan.Properties;
-using Simple3DScan.UserSettings;
 using AForge.Video.DirectShow;
-using Simple3DScan.Helper;
 using Syncfusion.Windows.Forms.Tools;
 
 namespace Simple3DScan.UI
@@ -50,7 +46,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log(MethodBase.GetCurrentMethod());
+                Singleton<Logger>.Instance.LogException(exception);
             }
            
         }
@@ -64,7 +60,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log(MethodBase.GetCurrentMethod());
+                Singleton<Logger>.Instance.LogException(exception);
             }
         }
 
@@ -76,7 +72,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log(MethodBase.GetCurrentMethod());
+                Singleton<Logger>.Instance.LogException(exception);
             }
         }
 
@@ -100,7 +96,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log(MethodBase.GetCurrentMethod());
+                Singleton<Logger>.Instance.LogException(exception);
             }
         }
 
@@ -130,7 +126,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log();
+                Singleton<Logger>.Instance.LogException(exception);
             }
         }
 
@@ -159,7 +155,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception exception)
             {
-                exception.Log(MethodBase.GetCurrentMethod());
+                Singleton<Logger>.Instance.LogException(exception);
             }
            
         }

@@ -12,7 +12,7 @@ using ArduinoConnection;
 using Configuration;
 using AForge.Video;
 using Logging;
-using Syncfusion.Styles;
+using SharedObjects;
 
 namespace Simple3DScan.UI
 {
@@ -28,147 +28,10 @@ namespace Simple3DScan.UI
         /// <summary>
         /// Edits are written straight into the shared configuration instance, not into a copy.
         /// </summary>
-        private readonly Information configuration = Config.Instance;
+        private readonly Information configuration = Singleton<Config>.Instance.Information;
         #endregion
 
-        #region Controls
         private IContainer components;
-        private TabControlAdv tabControlConfiguration;
-        private TabPageAdv tabPageArduino;
-        private TabPageAdv tabPageCamera;
-        private TabPageAdv tabPageTurntable;
-        private TabPageAdv tabPageLaser;
-        private TabPageAdv tabPageLimits;
-        private TabPageAdv tabPagePlaces;
-        private TabPageAdv tabPageLanguage;
-        private Label labelBaudInfo;
-        private Label labelBaudRate;
-        private Label labelPort;
-        private ComboBoxAutoComplete comboBoxBaudRate;
-        private Label labelX;
-        private Label labelWorldCoordinatesCamera;
-        private Label labelY;
-        private Label labelZ;
-        private Label labelWorldWidth;
-        private Label labelWidth;
-        private Label labelHeight;
-        private Label labelMoniker;
-        private Label labelName;
-        private Label labelMicroSteps;
-        private Label labelSteps;
-        private Label labelMicroStepsEnabled;
-        private Label labelMotor;
-        private Label label1;
-        private Label label2;
-        private Label label3;
-        private Label label4;
-        private Label labelSafety;
-        private Label labelRadius;
-        private Label labelSwipeMax;
-        private Label labelUpperRange;
-        private Label labelSwipeMin;
-        private Label labelEnabled;
-        private Label labelOffset;
-        private Label labelLowerRange;
-        private Label labelLaserMotor;
-        private Label labelLaserX;
-        private Label label6;
-        private Label labelLaserY;
-        private Label labelLaserZ;
-        private Label labelColorLine;
-        private Label labelPercentFromTop;
-        private Label label9;
-        private ComboBoxAutoComplete comboBoxFileFormat;
-        private Label labelFileFormat;
-        private Label labelLastFilePath;
-        private Label labelSaveImages;
-        private Label labelLogPath;
-        private Label labelImagePath;
-        private ComboBoxAutoComplete comboBoxLanguage;
-        private ComboBoxAutoComplete comboBoxCamera;
-        private TextBox textBoxCameraHeightPX;
-        private TextBox textBoxCameraWidthPX;
-        private TextBox textBoxCameraWidthCM;
-        private TextBox textBoxCameraZ;
-        private TextBox textBoxCameraY;
-        private TextBox textBoxCameraX;
-        private TextBox textBoxMoniker;
-        private NumericUpDownExt numericMicroSteps;
-        private NumericUpDownExt numericSteps;
-        private CheckBox checkBoxMicroStepsEnabled;
-        private NumericUpDownExt numericSafetyDistance;
-        private TextBox textBoxRadius;
-        private TextBox textBoxTableZ;
-        private TextBox textBoxTableY;
-        private TextBox textBoxTableX;
-        private CheckBox checkBoxMotorEnabled;
-        private NumericUpDownExt numericSwipeMax;
-        private NumericUpDownExt numericSwipeMin;
-        private NumericUpDownExt numericOffset;
-        private NumericUpDownExt numericLowerRange;
-        private NumericUpDownExt numericUpperRange;
-        private TextBox textBoxLaserY;
-        private TextBox textBoxLaserZ;
-        private TextBox textBoxLaserX;
-        private ColorUIControl colorUIControl;
-        private NumericUpDownExt numericPercentFromTop;
-        private CheckBox checkBoxSaveImages;
-        private TextBox textBoxLastFilePath;
-        private TextBox textBoxLogPath;
-        private TextBox textBoxImagePath;
-        private TabPageAdv tabPageResolutions;
-        private PrecisionControl precisionControlExcellent;
-        private PrecisionControl precisionControlBeasty;
-        private PrecisionControl precisionControlBelowAverage;
-        private PrecisionControl precisionControlAverage;
-        private PrecisionControl precisionControlGood;
-        private TabPageAdv tabPageFilter;
-        private CheckBox checkBoxUseHSLFilter;
-        private Label labelLuminanceMax;
-        private Label labelSaturationMax;
-        private Label labelSaturationMin;
-        private Label labelLuminanceMin;
-        private Label labelFilterRedMin;
-        private Label labelHueMax;
-        private Label labelHueMin;
-        private CheckBox checkBoxUseColorFilter;
-        private Label labelBlueMin;
-        private Label labelGreenMax;
-        private Label labelGreenMin;
-        private Label labelRedMax;
-        private Label labelBlueMax;
-        private TextBox textBoxSaturationMin;
-        private CheckBox checkBoxUseDiletationFilter;
-        private CheckBox checkBoxUseErosionFilter;
-        private CheckBox checkBoxUseThresholdFilter;
-        private Label labelGrayFilter;
-        private ComboBoxAutoComplete comboBoxGrayFilter;
-        private NumericUpDownExt numericThreshold;
-        private NumericUpDownExt numericBlueMax;
-        private NumericUpDownExt numericBlueMin;
-        private NumericUpDownExt numericGreenMax;
-        private NumericUpDownExt numericGreenMin;
-        private NumericUpDownExt numericRedMax;
-        private NumericUpDownExt numericRedMin;
-        private NumericUpDownExt numericHueMax;
-        private NumericUpDownExt numericHueMin;
-        private TextBox textBoxLuminanceMax;
-        private TextBox textBoxLuminanceMin;
-        private TextBox textBoxSaturationMax;
-        private OpenFileDialog openFileDialog1;
-        private Button buttonLoadFilterDefaults;
-        private Label labelPreview;
-        private CameraControl imagingControl;
-        private Button buttonLoadArduinoDefaults;
-        private Button buttonLoadCameraDefaults;
-        private Button buttonLoadTurntableDefauts;
-        private Button buttonLoadLaserDefaults;
-        private Button buttonLoadLimitDefaults;
-        private Button buttonLoadPathDefaults;
-        private Panel panelSetToDefauts;
-        private Button buttonLoadPrecisionDefaults;
-        private ComboBoxAutoComplete comboBoxPort;
-        #endregion
 
         private void InitCameraValues()
         {
@@ -228,7 +91,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -251,7 +114,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -281,7 +144,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -296,7 +159,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -310,7 +173,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -324,7 +187,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 
@@ -337,7 +200,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }       
 
@@ -369,7 +232,7 @@ namespace Simple3DScan.UI
             }
             catch (Exception ex)
             {
-                Logger.Log(LogMessageType.Exception, ex);
+                Singleton<Logger>.Instance.LogException(ex);
             }
         }
 

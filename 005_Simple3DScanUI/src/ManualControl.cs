@@ -1,6 +1,5 @@
 using ArduinoConnection;
 using Configuration;
-using PostSharp.Aspects;
 using SharedObjects;
 using System;
 using System.Drawing.Imaging;

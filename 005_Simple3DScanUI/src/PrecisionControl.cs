@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using Configuration;
-using PostSharp.Aspects;
 using SharedObjects;
 using Syncfusion.Windows.Forms.Tools;
 

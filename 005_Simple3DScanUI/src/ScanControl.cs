@@ -140,7 +140,7 @@ namespace Simple3DScan.UI
             // For ASC the laser has stayed on since InitiateWriter.
             if (!PerformScan(Arduino, ImagingControl, configurationInformation, numberOfTotalSteps, resolution, imageFolder, writer))
             {
-                if (configurationInformation.Places.FileFormat == FileFormat.ASC) Arduino.ActivateLaser(false);
+                if (configurationInformation.Places.FileFormat == FileFormat.Ascii) Arduino.ActivateLaser(false);
 
                 SavePoints(this, writer, configurationInformation);
             }
@@ -241,7 +241,7 @@ namespace Simple3DScan.UI
             // laser stays on.
             if (!configuration.Laser.MotorEnabled)
             {
-                if (configuration.Places.FileFormat == FileFormat.PointCloud)
+                if (configuration.Places.FileFormat == FileFormat.Pcd)
                 {
                     arduino.ActivateLaser(false);
 
@@ -255,7 +255,7 @@ namespace Simple3DScan.UI
 
                 var image = imaging.GetNextPicture();
 
-                if (configuration.Places.FileFormat == FileFormat.PointCloud) arduino.ActivateLaser(false);
+                if (configuration.Places.FileFormat == FileFormat.Pcd) arduino.ActivateLaser(false);
 
                 image.SaveImage(imageFolder, "OnLaserLight", actualSteps, configuration);
 
@@ -273,7 +273,7 @@ namespace Simple3DScan.UI
             {
                 // Sweep line from left to right or from right to left
 
-                if (configuration.Places.FileFormat == FileFormat.PointCloud) arduino.ActivateLaser(true);
+                if (configuration.Places.FileFormat == FileFormat.Pcd) arduino.ActivateLaser(true);
 
                 var image = imaging.GetNextPicture();
 
@@ -422,11 +422,11 @@ namespace Simple3DScan.UI
         {
             switch (configuration.Places.FileFormat)
             {
-                case FileFormat.ASC:
+                case FileFormat.Ascii:
                     arduino.ActivateLaser(true);
                     writer = new WriterAsc();
                     break;
-                case FileFormat.PointCloud:
+                case FileFormat.Pcd:
                     writer = new WriterPcd();
                     break;
                 default:
@@ -447,9 +447,9 @@ namespace Simple3DScan.UI
                     dlg.InitialDirectory = configuration.Places.ImageSubPath;
                 switch (configuration.Places.FileFormat)
                 {
-                    case FileFormat.PointCloud:
-                        dlg.DefaultExt = ".PLY";
-                        dlg.Filter = "PLY (.ply)|*.ply";
+                    case FileFormat.Pcd:
+                        dlg.DefaultExt = ".pcd";
+                        dlg.Filter = "PCD (.pcd)|*.pcd";
                         // A file-time suffix gives each default file name a distinct value.
                         dlg.FileName = "ColoredPoints" + DateTime.Now.ToFileTime();
                         break;

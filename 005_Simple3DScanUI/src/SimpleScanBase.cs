@@ -37,7 +37,7 @@ namespace Simple3DScan.UI
             // Stays null for ASC output. Only PLY takes the picture without laser light, and it is
             // passed along with every laser picture of this step.
             Image rotatedOffLaserLightImage = null;
-            if (configuration.Places.FileFormat == FileFormat.Ply)
+            if (configuration.Places.FileFormat == FileFormat.Pcd)
             {
                 // Save picture without laser light
                 arduino.ActivateLaser(false);
@@ -51,7 +51,7 @@ namespace Simple3DScan.UI
             var onLaserLightImage = imaging.GetNextPicture();
             // For PLY the laser is switched off again, so the next step's picture without laser
             // light is free of it. For ASC it stays on for the whole scan.
-            if (configuration.Places.FileFormat == FileFormat.Ply)
+            if (configuration.Places.FileFormat == FileFormat.Pcd)
             {
                 arduino.ActivateLaser(false);
             }
@@ -69,7 +69,7 @@ namespace Simple3DScan.UI
             if (configuration.Laser.MotorEnabled)
             {
                 // PLY turned the laser off above, so the sweep has to switch it back on.
-                if (configuration.Places.FileFormat == FileFormat.Ply)
+                if (configuration.Places.FileFormat == FileFormat.Pcd)
                 {
                     arduino.ActivateLaser(true);
                 }
@@ -219,13 +219,13 @@ namespace Simple3DScan.UI
         {
             switch (configuration.Places.FileFormat)
             {
-                case FileFormat.Asc:
+                case FileFormat.Ascii:
                     // ASC keeps the laser on for the whole scan, since ScanImage only switches it
                     // for PLY.
                     arduino.ActivateLaser(true);
                     writer = new WriterAsc();
                     break;
-                case FileFormat.Ply:
+                case FileFormat.Pcd:
                     writer = new WriterPcd();
                     break;
                 default:
@@ -248,9 +248,9 @@ namespace Simple3DScan.UI
                 }
                 switch (configuration.Places.FileFormat)
                 {
-                    case FileFormat.Ply:
-                        saveFileDialog.DefaultExt = ".PLY";
-                        saveFileDialog.Filter = @"PLY (.ply)|*.ply";
+                    case FileFormat.Pcd:
+                        saveFileDialog.DefaultExt = ".pcd";
+                        saveFileDialog.Filter = @"PCD (.pcd)|*.pcd";
                         saveFileDialog.FileName = "ColoredPoints" + DateTime.Now.ToFileTime();
                         break;
                     default:

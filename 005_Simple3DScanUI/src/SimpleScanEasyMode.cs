@@ -63,7 +63,7 @@ namespace Simple3DScan.UI
             }
 
             // Only ASC left the laser on. PLY switches it off after each step.
-            if (ConfigurationInformation.Places.FileFormat == FileFormat.Asc)
+            if (ConfigurationInformation.Places.FileFormat == FileFormat.Ascii)
             {
                 Arduino.ActivateLaser(false);
             }

@@ -6,7 +6,6 @@ namespace Simple3DScan.UI
 	using System.Windows.Forms;
 	using ArduinoConnection;
 	using Configuration;
-	using PostSharp.Patterns.Diagnostics;
 	using SharedObjects;
 	using Syncfusion.Windows.Forms;
 	using Syncfusion.Windows.Forms.Gauge;

@@ -49,7 +49,7 @@ namespace Translator
         {
             switch (language)
             {
-                case Language.GERMAN:
+                case Language.Deutsch:
                     // Lookup is case-sensitive and exact; an unknown text falls back to English.
                     if (germanDictionary.ContainsKey(englishString))
                         return germanDictionary[englishString];
@@ -58,7 +58,7 @@ namespace Translator
                         Singleton<Logger>.Instance.LogWarning(String.Format("No translation for {0}",englishString));
                         return englishString;
                     }
-                case Language.ENGLISH:
+                case Language.English:
                     return englishString;
                 default:
                     Singleton<Logger>.Instance.LogWarning(String.Format("Language not supported {0}", language));
