@@ -8,7 +8,7 @@ cd "$(dirname "$0")"
 shim="$PWD/stubs/Arduino/bin/Debug/net48/serialshim.so"
 mono stubs/Arduino/bin/Debug/net48/ArduinoStandIn.exe /dev/ttyUSB9 &
 standin=$!
-trap 'kill $standin' EXIT
+trap 'kill $standin; rm -f /dev/ttyUSB9' EXIT
 sleep 1
 cd 005_Simple3DScanUI/bin/Debug/net48
 LD_PRELOAD="$shim" mono Simple3DScan.exe

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Xml.Serialization;
 using Configuration;
@@ -79,6 +80,7 @@ namespace Simple3DScan.Tests
             config.Information.Arduino.BaudRate = 115200;
             config.Information.Places.FileFormat = FileFormat.Pcd;
             config.Information.Language = Language.Deutsch;
+            config.Information.VisibleLimit.Color = Color.Red;
             config.WriteConfiguration();
             Directory.SetCurrentDirectory(before);
 
@@ -86,6 +88,7 @@ namespace Simple3DScan.Tests
 
             Assert.Equal(Xml(config.Information), Xml(read));
             Assert.Equal(8.5, read.Turntable.Radius);
+            Assert.Equal(Color.Red, read.VisibleLimit.Color);
         }
     }
 }

@@ -1,6 +1,7 @@
 #region
 
 using System.Drawing;
+using System.Xml.Serialization;
 using PostSharp.Patterns.Contracts;
 
 #endregion
@@ -15,7 +16,18 @@ namespace Configuration
     /// <summary>
     /// [Required] rejects a null Coordinates, and PercentFromTop may be 0 but not negative.
     /// </summary>
+    [XmlIgnore]
     public Color Color { get; set; }
+
+    /// <summary>
+    ///   Carries Color through the file as an HTML colour, since XmlSerializer writes a Color empty
+    /// </summary>
+    [XmlElement("Color")]
+    public string HtmlColor
+    {
+      get { return ColorTranslator.ToHtml(Color); }
+      set { Color = ColorTranslator.FromHtml(value); }
+    }
 
     /// <summary>
     ///   Line position Top, (togheter with fromTheTop)!! only for showing purpose
