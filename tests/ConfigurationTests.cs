@@ -1,8 +1,14 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 using Configuration;
+using Simple3DScan.UI;
 using Xunit;
 
 namespace Simple3DScan.Tests
@@ -89,6 +95,50 @@ namespace Simple3DScan.Tests
             Assert.Equal(Xml(config.Information), Xml(read));
             Assert.Equal(8.5, read.Turntable.Radius);
             Assert.Equal(Color.Red, read.VisibleLimit.Color);
+        }
+        private static T Field<T>(ConfigurationControl control, string name)
+        {
+            return (T) typeof(ConfigurationControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+        }
+
+        [Fact]
+        public void TheConfigurationTabListsEveryCameraAndReadsTypedNumbersAsShown()
+        {
+            var configuration = TestEnvironment.Configuration;
+            var laser = configuration.Laser.WorldCoordinates;
+            float x = laser.X, y = laser.Y, z = laser.Z;
+            var saturation = configuration.Filter.SaturationMin;
+            var culture = Thread.CurrentThread.CurrentCulture;
+            TestEnvironment.Camera("Front", TestEnvironment.Frame(32, 24, 10));
+            TestEnvironment.Camera("Side", TestEnvironment.Frame(32, 24, 10));
+            configuration.Camera.Name = "Front";
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                var control = new ConfigurationControl();
+
+                // The saved camera is not the last one: the ones after it are listed too.
+                Assert.Contains("Side", Field<ComboBox>(control, "comboBoxCamera").Items.Cast<string>());
+                // Numbers are shown with a decimal point and read back the same way in any culture.
+                Field<TextBox>(control, "textBoxLaserX").Text = "12.5";
+                Field<TextBox>(control, "textBoxLaserY").Text = "6.5";
+                Field<TextBox>(control, "textBoxLaserZ").Text = "28.5";
+                Assert.Equal(12.5f, laser.X);
+                Assert.Equal(6.5f, laser.Y);
+                Assert.Equal(28.5f, laser.Z);
+                // Half-typed text keeps the last value.
+                Field<TextBox>(control, "textBoxLaserX").Text = "";
+                Field<TextBox>(control, "textBoxSaturationMin").Text = "-";
+                Assert.Equal(12.5f, laser.X);
+                Assert.Equal(saturation, configuration.Filter.SaturationMin);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                laser.X = x;
+                laser.Y = y;
+                laser.Z = z;
+            }
         }
     }
 }

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using ArduinoConnection;
 using Configuration;
 using PointWriter;
@@ -87,6 +90,82 @@ namespace Simple3DScan.Tests
             Assert.True(TestEnvironment.Arduino.TurntablePosition - start < 21 * 160);
             // A finished Ascii scan switches the laser off before it saves, then once more at the end.
             Assert.Single(TestEnvironment.ArduinoLines, line => line.StartsWith("Laser off"));
+        }
+        [Fact]
+        public void RefreshKeepsTheCameraWhenTheSavedOneIsGoneAndAFailedScanIsLogged()
+        {
+            var scan = ScanTab();
+            var stopped = false;
+            scan.StopScanning += () => stopped = true;
+            var start = DateTime.Now.AddSeconds(-1);
+            TestEnvironment.Configuration.Camera.Name = "Unplugged";
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+
+            Call(scan, "buttonRefreshCams_Click", scan, EventArgs.Empty);
+            Assert.Equal("Unplugged", TestEnvironment.Configuration.Camera.Name);
+
+            // With no camera the scan has no picture and fails: that is logged.
+            scan.Stop();
+            Call(scan, "ToggleButtonCapture_Click", scan, EventArgs.Empty);
+            TestEnvironment.WaitFor(() => stopped);
+            var logs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, TestEnvironment.Configuration.Places.LogSubPath);
+            TestEnvironment.WaitFor(() => Directory.GetFiles(logs, "*.log").Where(f => File.GetLastWriteTime(f) >= start)
+                .Any(f => File.ReadAllText(f).Contains("\tException\tScanWorker_RunWorkerCompleted(")));
+        }
+
+        private class EasyMode : SimpleScanEasyMode
+        {
+            public EasyMode() : base(new ArduinoCommands(9600, TestEnvironment.Arduino.PortName)) { }
+
+            public Task<bool> Scan(Resolution resolution, IPointWriter writer)
+            {
+                ScanWorker.WorkerSupportsCancellation = ScanWorker.WorkerReportsProgress = true;
+                ImagingControl.StartImaging(ConfigurationInformation.Camera.Name);
+                return Task.Run(() => PerformScan(Arduino, ImagingControl, ConfigurationInformation, 3200, resolution, TestEnvironment.Folder, writer));
+            }
+
+            public void Cancel() => ScanWorker.CancelAsync();
+        }
+
+        [Fact]
+        public void TheEasyWindowsScanEndsAsCancelledWhenCancelledDuringTheLaserSweep()
+        {
+            var configuration = TestEnvironment.Configuration;
+            configuration.Camera.Name = TestEnvironment.Camera("LineLeft", TestEnvironment.Frame(320, 240, 20));
+            configuration.Camera.Width = 320;
+            configuration.Laser.MotorEnabled = true;
+            var easy = new EasyMode();
+            try
+            {
+                while (TestEnvironment.ArduinoLines.TryDequeue(out _)) { }
+                var scan = easy.Scan(configuration.Resolutions.First(), new RecordingWriter());
+                // The line never reaches the right limit, so the sweep goes on until cancelled.
+                TestEnvironment.WaitFor(() => TestEnvironment.ArduinoLines.Any(line => line.StartsWith("Laser cw")));
+                easy.Cancel();
+
+                Assert.True(scan.Result);
+            }
+            finally
+            {
+                configuration.Laser.MotorEnabled = false;
+                easy.Dispose();
+            }
+        }
+
+        [Fact]
+        public void APcdFileDeclaresItsPackedColoursAsUnsigned()
+        {
+            var writer = new WriterPcd();
+            writer.AddPoint(new ColorPoint3D { X = 1, Y = 2, Z = 3, Color = Color.FromArgb(255, 128, 0) });
+            var path = Path.Combine(TestEnvironment.Folder, "Colours.pcd");
+
+            writer.Write(path);
+
+            var lines = File.ReadAllLines(path);
+            var fields = lines.Single(l => l.StartsWith("FIELDS ")).Split(' ');
+            var types = lines.Single(l => l.StartsWith("TYPE ")).Split(' ');
+            Assert.Equal("U", types[Array.IndexOf(fields, "rgb")]);
+            Assert.Equal(0xFF8000u, uint.Parse(lines.Last().Split(' ')[3]));
         }
     }
 }

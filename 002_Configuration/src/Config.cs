@@ -26,7 +26,8 @@ namespace Configuration
         Information = new Information();
 
         var serializer = new XmlSerializer(typeof (Information));
-        var reader = new StreamReader("Configuration.xml");
+        // Disposed when this block ends, so the file is closed even when it does not deserialize.
+        using var reader = new StreamReader("Configuration.xml");
         Information = (Information) serializer.Deserialize(reader);
         reader.Close();
 

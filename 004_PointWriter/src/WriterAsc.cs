@@ -24,7 +24,8 @@ namespace PointWriter
             CultureInfo customCulture = (CultureInfo) System.Threading.Thread.CurrentThread.CurrentCulture.Clone();
             customCulture.NumberFormat.NumberDecimalSeparator = ".";
             System.Threading.Thread.CurrentThread.CurrentCulture = customCulture;
-            StreamWriter writer = new StreamWriter(fileName);
+            // Disposed when the method ends, so the file is closed even when a write fails.
+            using StreamWriter writer = new StreamWriter(fileName);
 
             foreach (ColorPoint3D p in points)
             {

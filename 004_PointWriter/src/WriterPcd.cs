@@ -22,14 +22,16 @@ namespace PointWriter
         [LogException]
         public void Write(string fileName)
         {
-            StreamWriter writer = new StreamWriter(fileName);
+            // Disposed when the method ends, so the file is closed even when a write fails.
+            using StreamWriter writer = new StreamWriter(fileName);
 
             writer.Write(CreateHeader());
 
             foreach (ColorPoint3D p in points)
             {
                 // Colour is packed as 0xRRGGBB into an integer and printed as that integer, e.g.
-                // R=255,G=128,B=0 gives 16744448.
+                // R=255,G=128,B=0 gives 16744448. The header declares it unsigned (U), so a reader
+                // takes the number as those packed bits.
                 writer.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3}", (float)p.X, (float)p.Y, (float)p.Z, (p.Color.R << 16) | (p.Color.G << 8) | p.Color.B));
             }
 
@@ -46,7 +48,7 @@ namespace PointWriter
             sb.AppendLine("VERSION .7");
             sb.AppendLine("FIELDS x y z rgb");
             sb.AppendLine("SIZE 4 4 4 4");
-            sb.AppendLine("TYPE F F F F");
+            sb.AppendLine("TYPE F F F U");
             sb.AppendLine("COUNT 1 1 1 1");
             // WIDTH and POINTS both equal the point count and HEIGHT is 1, so the cloud is written
             // as unorganised.

@@ -119,22 +119,27 @@ namespace Simple3DScan.UI
 
         void TextBoxSaturationMinOnTextChanged(object sender, EventArgs e)
         {
-            configuration.Filter.SaturationMin = float.Parse(textBoxSaturationMin.Text, CultureInfo.InvariantCulture);
+            // Half-typed text such as "" or "-" does not parse and leaves the last value.
+            if (float.TryParse(textBoxSaturationMin.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                configuration.Filter.SaturationMin = value;
         }
 
         void TextBoxSaturationMaxOnTextChanged(object sender, EventArgs e)
         {
-            configuration.Filter.SaturationMax = float.Parse(textBoxSaturationMax.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(textBoxSaturationMax.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                configuration.Filter.SaturationMax = value;
         }
 
         void TextBoxLuminanceMinOnTextChanged(object sender, EventArgs e)
         {
-            configuration.Filter.LuminanceMin = float.Parse(textBoxLuminanceMin.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(textBoxLuminanceMin.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                configuration.Filter.LuminanceMin = value;
         }
 
         void TextBoxLuminanceMaxOnTextChanged(object sender, EventArgs eventArgs)
         {
-            configuration.Filter.LuminanceMax = float.Parse(textBoxLuminanceMax.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(textBoxLuminanceMax.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                configuration.Filter.LuminanceMax = value;
         }
 
         void CheckBoxUseColorFilterOnCheckedChanged(object sender, EventArgs e)

@@ -157,9 +157,10 @@ namespace Simple3DScan.UI
 
         private void TextBoxLaserXOnTextChanged(object sender, EventArgs eventArgs)
         {
-            // Single.Parse throws on empty or non-numeric text, for example while the box is
-            // cleared before new digits are typed.
-            configuration.Laser.WorldCoordinates.X = Single.Parse(textBoxLaserX.Text);
+            // Parsed in the invariant culture that shows the value. Half-typed text such as "" or
+            // "-" does not parse and leaves the last value.
+            if (Single.TryParse(textBoxLaserX.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                configuration.Laser.WorldCoordinates.X = value;
         }
     }
 }

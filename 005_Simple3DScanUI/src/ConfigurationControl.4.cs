@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Configuration;
 using SharedObjects;
@@ -13,8 +14,8 @@ namespace Simple3DScan.UI
             try
             {
                 // Half-typed text such as "" or "-" makes float.Parse throw; the empty catch keeps
-                // the last value that parsed. Parsing follows the current culture.
-                configuration.Laser.WorldCoordinates.Y = float.Parse(textBoxLaserY.Text);
+                // the last value that parsed. Parsing uses the invariant culture that shows the value.
+                configuration.Laser.WorldCoordinates.Y = float.Parse(textBoxLaserY.Text, CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -25,7 +26,7 @@ namespace Simple3DScan.UI
         {
             try
             {
-                configuration.Laser.WorldCoordinates.Z = float.Parse(textBoxLaserZ.Text);
+                configuration.Laser.WorldCoordinates.Z = float.Parse(textBoxLaserZ.Text, CultureInfo.InvariantCulture);
             }
             catch
             {

@@ -86,30 +86,34 @@ namespace Simple3DScan.UI
         [LogException]
         private void TextBoxTableXOnTextChanged(object sender, EventArgs eventArgs)
         {
-            // float.Parse throws on text that is empty or half-typed, such as "" or "-". The field
-            // then keeps its previous value until the text parses.
-            this.configuration.Turntable.WorldCoordinates.X = float.Parse(this.textBoxTableX.Text, CultureInfo.InvariantCulture);
+            // Text that is empty or half-typed, such as "" or "-", does not parse. The field then
+            // keeps its previous value until the text parses.
+            if (float.TryParse(this.textBoxTableX.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                this.configuration.Turntable.WorldCoordinates.X = value;
         }
 
         [Log]
         [LogException]
         private void TextBoxTableYOnTextChanged(object sender, EventArgs eventArgs)
         {
-            this.configuration.Turntable.WorldCoordinates.Y = float.Parse(this.textBoxTableY.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(this.textBoxTableY.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                this.configuration.Turntable.WorldCoordinates.Y = value;
         }
 
         [Log]
         [LogException]
         private void TextBoxTableZOnTextChanged(object sender, EventArgs eventArgs)
         {
-            this.configuration.Turntable.WorldCoordinates.Z = float.Parse(this.textBoxTableZ.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(this.textBoxTableZ.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                this.configuration.Turntable.WorldCoordinates.Z = value;
         }
 
         [Log]
         [LogException]
         private void TextBoxRadiusOnTextChanged(object sender, EventArgs eventArgs)
         {
-            this.configuration.Turntable.Radius = float.Parse(this.textBoxRadius.Text, CultureInfo.InvariantCulture);
+            if (float.TryParse(this.textBoxRadius.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
+                this.configuration.Turntable.Radius = value;
         }
 
         [Log]

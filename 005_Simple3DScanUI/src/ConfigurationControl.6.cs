@@ -137,10 +137,11 @@ namespace Simple3DScan.UI
                 if (disposing)
                 {
                     components?.Dispose();
-                }
 
-                // Runs whether or not disposing is set, before the event handlers are detached.
-                imagingControl.StopImaging();
+                    // Runs before the event handlers are detached, and only on the disposing path:
+                    // the finalizer does not call into other controls.
+                    imagingControl.StopImaging();
+                }
 
                 DetachArduinoEvents();
                 DetachTurntableEvents();

@@ -71,7 +71,8 @@ namespace Simple3DScan.UI
                 foreach (FilterInfo videoInput in filterInfoCollection)
                 {
                     comboBoxCamera.Items.Add(videoInput.Name);
-                    videoSources.Add(videoInput.Name, videoInput.MonikerString);
+                    // Of two devices with the same name, the later one's moniker is kept.
+                    videoSources[videoInput.Name] = videoInput.MonikerString;
 
                     // Handlers are attached only after the saved camera is selected, so setting
                     // SelectedIndex here does not fire ComboBoxCameras_SelectedIndexChanged and
@@ -80,7 +81,6 @@ namespace Simple3DScan.UI
                     {
                         comboBoxCamera.SelectedIndex = i;
                         SetMaxFrameSizes(videoInput.MonikerString);
-                        break;
                     }
                     i++;
                 }
@@ -140,6 +140,7 @@ namespace Simple3DScan.UI
                     configuration.Camera.Width = camera.VideoResolution.FrameSize.Width;
 
                     textBoxCameraHeightPX.Text = camera.VideoResolution.FrameSize.Height.ToString();
+                    textBoxCameraWidthPX.Text = camera.VideoResolution.FrameSize.Width.ToString();
                 }
             }
             catch (Exception ex)

@@ -233,11 +233,11 @@ namespace Simple3DScan.UI
             if (disposing)
             {
                 components?.Dispose();
-            }
 
-            // Camera capture is stopped on every dispose call, including finalizer calls where
-            // disposing is false, and it runs before the base class disposes the child controls.
-            imagingControl.StopImaging();
+                // Camera capture is stopped before the base class disposes the child controls, and
+                // only on the disposing path: the finalizer does not call into other controls.
+                imagingControl.StopImaging();
+            }
             base.Dispose(disposing);
         }
 

@@ -9,6 +9,7 @@ using AForge.Video;
 using AForge.Video.DirectShow;
 
 using Configuration;
+using Logging;
 using ArduinoConnection;
 using SharedObjects;
 using PointWriter;
@@ -77,7 +78,8 @@ namespace Simple3DScan.UI
             foreach (FilterInfo videoCaptureDevice in new FilterInfoCollection(FilterCategory.VideoInputDevice))
             {
                 ComboBoxCameras.Items.Add(videoCaptureDevice.Name);
-                videoSources.Add(videoCaptureDevice.Name, videoCaptureDevice.MonikerString);
+                // Of two devices with the same name, the later one's moniker is kept.
+                videoSources[videoCaptureDevice.Name] = videoCaptureDevice.MonikerString;
 
                 // The saved camera name is selected again. Setting SelectedIndex raises
                 // SelectedIndexChanged, which stores the moniker and starts imaging.
@@ -99,8 +101,9 @@ namespace Simple3DScan.UI
             
             InitiateCameraDropdown();
 
-            // This expects a camera to be selected after the refill. SelectedItem is null when the
-            // saved name matched no device.
+            // SelectedItem is null when the saved name matched no device; the camera then stays as
+            // it was.
+            if (ComboBoxCameras.SelectedItem == null) return;
             configurationInformation.Camera.Name = ComboBoxCameras.SelectedItem.ToString();
             ImagingControl.StartImaging(configurationInformation.Camera.Name);
         }
@@ -110,9 +113,10 @@ namespace Simple3DScan.UI
             if (disposing)
             {
                 components?.Dispose();
+                // Imaging is stopped only on the disposing path: the finalizer does not call into
+                // other controls.
+                ImagingControl.StopImaging();
             }
-            // Imaging is stopped on both the disposing and the finalizer path.
-            ImagingControl.StopImaging();
             base.Dispose(disposing);
         }
 
@@ -164,6 +168,9 @@ namespace Simple3DScan.UI
             scanWorker.RunWorkerCompleted -= this.ScanWorker_RunWorkerCompleted;
 
             Arduino.ActivateLaser(false);
+
+            // An exception in the worker, such as a camera that delivers no picture, is logged.
+            if (e.Error != null) Singleton<Logger>.Instance.LogException(e.Error);
         }
 
         private void ToggleButtonCapture_Click(object sender, EventArgs e)
@@ -443,8 +450,9 @@ namespace Simple3DScan.UI
             control.Invoke(new MethodInvoker(() =>
             {
                 var dlg = new SaveFileDialog();
-                if (!string.IsNullOrEmpty(configuration.Places.ImageSubPath))
-                    dlg.InitialDirectory = configuration.Places.ImageSubPath;
+                // The dialog opens in the folder of the last saved scan.
+                if (!string.IsNullOrEmpty(configuration.Places.LastFilePath))
+                    dlg.InitialDirectory = configuration.Places.LastFilePath;
                 switch (configuration.Places.FileFormat)
                 {
                     case FileFormat.Pcd:

@@ -148,9 +148,14 @@ namespace Simple3DScan.UI
                 var pointList = ScanImage(actualSteps, imageFolder, resolution.Steps, arduino,
                     cameraControl, configuration);
 
-                foreach (var point in pointList)
+                // A null list means cancellation during the sweep. The next loop check then
+                // returns true.
+                if (pointList != null)
                 {
-                    writer.AddPoint(point);
+                    foreach (var point in pointList)
+                    {
+                        writer.AddPoint(point);
+                    }
                 }
 
                 // Reported after the step's points are written, so 100 is only shown once the last
@@ -242,9 +247,10 @@ namespace Simple3DScan.UI
             control.Invoke(new MethodInvoker(() =>
             {
                 var saveFileDialog = new SaveFileDialog();
-                if (!string.IsNullOrEmpty(configuration.Places.ImageSubPath))
+                // The dialog opens in the folder of the last saved scan.
+                if (!string.IsNullOrEmpty(configuration.Places.LastFilePath))
                 {
-                    saveFileDialog.InitialDirectory = configuration.Places.ImageSubPath;
+                    saveFileDialog.InitialDirectory = configuration.Places.LastFilePath;
                 }
                 switch (configuration.Places.FileFormat)
                 {

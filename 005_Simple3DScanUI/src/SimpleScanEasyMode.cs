@@ -5,6 +5,7 @@ using ArduinoConnection;
 using AForge.Video.DirectShow;
 using SharedObjects;
 using Configuration;
+using Logging;
 using PointWriter;
 using Syncfusion.Windows.Forms.Tools;
 
@@ -96,8 +97,10 @@ namespace Simple3DScan.UI
             ScanWorker.ProgressChanged -= ScanWorker_ProgressChanged;
             ScanWorker.RunWorkerCompleted -= ScanWorker_RunWorkerCompleted;
             // Turns the laser off however the scan ended, including cancellation or an exception
-            // in the worker.
+            // in the worker. Such an exception, for example from a camera that delivers no picture,
+            // is logged.
             Arduino.ActivateLaser(false);
+            if (e.Error != null) Singleton<Logger>.Instance.LogException(e.Error);
         }
 
         protected void InitialLoad()
@@ -135,9 +138,9 @@ namespace Simple3DScan.UI
             {
                 ComboBoxCameras.Items.Add(videoSource.Name);
                 // Added before SelectedIndex is set, because setting it raises
-                // ComboBoxCameras_SelectedIndexChanged, which looks the name up here.
-                // Dictionary.Add throws if two devices share a name.
-                VideoSources.Add(videoSource.Name, videoSource.MonikerString);
+                // ComboBoxCameras_SelectedIndexChanged, which looks the name up here. Of two
+                // devices with the same name, the later one's moniker is kept.
+                VideoSources[videoSource.Name] = videoSource.MonikerString;
                 if (!string.IsNullOrEmpty(ConfigurationInformation.Camera.Name) &&
                     videoSource.Name == ConfigurationInformation.Camera.Name)
                 {

@@ -27,7 +27,8 @@ namespace Translator
         {
             string line = "";
             // The path is relative, so Deutsch.txt is looked up in the process working directory.
-            System.IO.StreamReader file = new System.IO.StreamReader("Deutsch.txt");
+            // Disposed when the method ends, so the file is closed even when a line throws.
+            using System.IO.StreamReader file = new System.IO.StreamReader("Deutsch.txt");
             while ((line = file.ReadLine()) != null)
             {
                 System.Console.WriteLine(line);
