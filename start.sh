@@ -4,11 +4,11 @@
 # and Logs are there). The stand-in's output shows every command it gets.
 set -euo pipefail
 cd "$(dirname "$0")"
-[ -f 005_Simple3DScanUI/bin/Debug/net48/Simple3DScan.exe ] || dotnet build Simple3DScan.slnx
+[ -f Simple3DScan.UI/bin/Debug/net48/Simple3DScan.exe ] || dotnet build Simple3DScan.slnx
 shim="$PWD/stubs/Arduino/bin/Debug/net48/serialshim.so"
 mono stubs/Arduino/bin/Debug/net48/ArduinoStandIn.exe /dev/ttyUSB9 &
 standin=$!
 trap 'kill $standin; rm -f /dev/ttyUSB9' EXIT
 sleep 1
-cd 005_Simple3DScanUI/bin/Debug/net48
+cd Simple3DScan.UI/bin/Debug/net48
 LD_PRELOAD="$shim" mono Simple3DScan.exe
