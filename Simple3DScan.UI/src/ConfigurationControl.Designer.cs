@@ -1086,7 +1086,7 @@ namespace Simple3DScan.UI
             this.buttonLoadFilterDefaults.TabIndex = 54;
             this.buttonLoadFilterDefaults.Text = "Load defaults";
             this.buttonLoadFilterDefaults.UseVisualStyleBackColor = false;
-            this.buttonLoadFilterDefaults.Click += new System.EventHandler(this.buttonLoadIDefaults_Click);
+            this.buttonLoadFilterDefaults.Click += new System.EventHandler(this.buttonLoadFilterDefaults_Click);
             // 
             // comboBoxGrayFilter
             // 

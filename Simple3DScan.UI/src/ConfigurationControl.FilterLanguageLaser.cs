@@ -49,7 +49,7 @@ namespace Simple3DScan.UI
             configuration.Filter.UseDiletationFilter = checkBoxUseDiletationFilter.Checked;
         }
 
-        private void buttonLoadIDefaults_Click(object sender, EventArgs e)
+        private void buttonLoadFilterDefaults_Click(object sender, EventArgs e)
         {
             // Handlers are detached first so that loading the defaults into the controls does not
             // fire change events that write back into configuration.Filter partway through the

@@ -46,9 +46,9 @@ namespace Simple3DScan.UI
             Arduino.ActivateLaser(false);
             // One renderer is shared by both toggle buttons and replaces the separate renderers
             // assigned in InitializeComponent.
-            var rtr = new ButtonRenderer();
-            toggleButtonLaser.Renderer = rtr;
-            toggleButtonLight.Renderer = rtr;
+            var buttonRenderer = new ButtonRenderer();
+            toggleButtonLaser.Renderer = buttonRenderer;
+            toggleButtonLight.Renderer = buttonRenderer;
         }
 
         /// <summary>

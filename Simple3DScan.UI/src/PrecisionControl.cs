@@ -34,7 +34,7 @@ namespace Simple3DScan.UI
         {
             // Degrees per motor step, since micro-stepping splits each full step. For example, 200
             // steps × 16 micro-steps gives 0.1125°, so 80 slider steps give 9°.
-            var degree360 = configuration.Motor.MicroStepsEnabled
+            var degreesPerStep = configuration.Motor.MicroStepsEnabled
                 ? 360.0f/(configuration.Motor.Steps*configuration.Motor.MicroSteps)
                 : 360.0f/configuration.Motor.Steps;
 
@@ -42,7 +42,7 @@ namespace Simple3DScan.UI
             // Writes the rounded value back so the needle rests on the whole number that is
             // stored.
             RadialSliderPrecision.Value = resolution.Steps;
-            resolution.Degrees = degree360*resolution.Steps;
+            resolution.Degrees = degreesPerStep*resolution.Steps;
             textBoxDegrees.Text = resolution.Degrees.ToString(CultureInfo.InvariantCulture);
             UpdateResolutionConfiguration();
         }

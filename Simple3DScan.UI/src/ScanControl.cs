@@ -284,12 +284,12 @@ namespace Simple3DScan.UI
 
                 var image = imaging.GetNextPicture();
 
-                var lct = TransformImage.GetLaserLinePosition(image, configuration.Filter);
+                var laserLinePosition = TransformImage.GetLaserLinePosition(image, configuration.Filter);
 
                 // A line at or left of SwipeMin sweeps clockwise up to SwipeMax, otherwise
                 // counter-clockwise down to SwipeMin. Each sweep ends on the opposite side, so the
                 // direction alternates from one step to the next.
-                if (lct <= (configuration.Laser.SwipeMin) * configuration.Camera.Width / 100f)
+                if (laserLinePosition <= (configuration.Laser.SwipeMin) * configuration.Camera.Width / 100f)
                 {
                     while (TransformImage.GetLaserLinePosition(image, configuration.Filter) < (configuration.Laser.SwipeMax) * configuration.Camera.Width / 100f)
                     {
@@ -387,12 +387,12 @@ namespace Simple3DScan.UI
             if (!configuration.Laser.MotorEnabled) { return; }
 
             arduino.ActivateLaser(true);
-            var lt = TransformImage.GetLaserLinePosition(cameraControl.GetNextPicture(), configuration.Filter);
+            var laserLinePosition = TransformImage.GetLaserLinePosition(cameraControl.GetNextPicture(), configuration.Filter);
 
-            while (lt > (configuration.Laser.SwipeMin) * configuration.Camera.Width / 100f)
+            while (laserLinePosition > (configuration.Laser.SwipeMin) * configuration.Camera.Width / 100f)
             {
                 arduino.RotateLaserCcw(4);
-                lt = TransformImage.GetLaserLinePosition(cameraControl.GetNextPicture(), configuration.Filter);
+                laserLinePosition = TransformImage.GetLaserLinePosition(cameraControl.GetNextPicture(), configuration.Filter);
             }
 
             // Four extra steps put the line past the left limit before the scan starts.

@@ -191,7 +191,7 @@ namespace Simple3DScan.UI
             }
         }
 
-        protected static void GetResolutonAndSteps(out int numberOfTotalSteps, Precision precision,
+        protected static void GetResolutionAndSteps(out int numberOfTotalSteps, Precision precision,
             out Resolution resolution, Information configuration)
         {
             // Total steps per table revolution, e.g. 200 steps with 16 microsteps gives 3200. The

@@ -46,7 +46,7 @@ namespace Simple3DScan.UI
 
             int numberOfTotalSteps;
             Resolution resolution;
-            GetResolutonAndSteps(out numberOfTotalSteps, precision, out resolution, ConfigurationInformation);
+            GetResolutionAndSteps(out numberOfTotalSteps, precision, out resolution, ConfigurationInformation);
             // Move the laser to its left start position
             MoveLaserToLeftStartPosition(Arduino, ImagingControl, ConfigurationInformation);
 
