@@ -247,8 +247,7 @@ namespace ArduinoConnection
         }
 
         Thread.Sleep(20);
-        var success = SendCommand(command, parameter, retry - 1);
-        return success;
+        return SendCommand(command, parameter, retry - 1);
       }
       catch (Exception e)
       {

@@ -337,10 +337,7 @@ namespace Simple3DScan.UI
             Image skeleton = TransformImage.SimpleSkeletonizationImage((Bitmap)image);
             points.AddRange(TransformImage.TransformStepImage(skeleton, null, actualSteps, configuration.Motor.MicroStepsEnabled, configuration));
 
-            image = imaging.GetNextPicture();
-
-            Image before = image;
-            return before;
+            return imaging.GetNextPicture();
         }
 
         /// <summary>
@@ -403,12 +400,11 @@ namespace Simple3DScan.UI
 
         private static void GetResolutionAndSteps(Precision precision, Information configuration, out Int32 numberOfTotalSteps, out Resolution resolution)
         {
-            var p = precision;
             // For example, 200 steps with 16 microsteps gives 3200 total steps, or 200 with
             // microsteps disabled.
             numberOfTotalSteps = configuration.Motor.MicroStepsEnabled ? configuration.Motor.MicroSteps * configuration.Motor.Steps : configuration.Motor.Steps;
             // First throws if no resolution is configured for this precision.
-            resolution = configuration.Resolutions.First(x => x.Precision == p);
+            resolution = configuration.Resolutions.First(x => x.Precision == precision);
         }
 
         private static String ResetImageFolder(Information configuration)
