@@ -243,7 +243,7 @@ namespace Simple3DScan.UI
 
             var points = new List<ColorPoint3D>();
 
-            // Without a laser motor there is one laser image per step. For PointCloud, a laser-off
+            // Without a laser motor there is one laser image per step. For PCD, a laser-off
             // frame is taken first as the colour source. For ASC, originalImage stays null and the
             // laser stays on.
             if (!configuration.Laser.MotorEnabled)

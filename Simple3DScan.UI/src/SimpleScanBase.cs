@@ -34,7 +34,7 @@ namespace Simple3DScan.UI
             ArduinoCommands arduino, CameraControl imaging, Information configuration)
         {
 
-            // Stays null for ASC output. Only PLY takes the picture without laser light, and it is
+            // Stays null for ASC output. Only PCD takes the picture without laser light, and it is
             // passed along with every laser picture of this step.
             Image rotatedOffLaserLightImage = null;
             if (configuration.Places.FileFormat == FileFormat.Pcd)
@@ -49,7 +49,7 @@ namespace Simple3DScan.UI
             }
 
             var onLaserLightImage = imaging.GetNextPicture();
-            // For PLY the laser is switched off again, so the next step's picture without laser
+            // For PCD the laser is switched off again, so the next step's picture without laser
             // light is free of it. For ASC it stays on for the whole scan.
             if (configuration.Places.FileFormat == FileFormat.Pcd)
             {
@@ -68,7 +68,7 @@ namespace Simple3DScan.UI
             // Swipe with the the laser if activated
             if (configuration.Laser.MotorEnabled)
             {
-                // PLY turned the laser off above, so the sweep has to switch it back on.
+                // PCD turned the laser off above, so the sweep has to switch it back on.
                 if (configuration.Places.FileFormat == FileFormat.Pcd)
                 {
                     arduino.ActivateLaser(true);
@@ -226,7 +226,7 @@ namespace Simple3DScan.UI
             {
                 case FileFormat.Ascii:
                     // ASC keeps the laser on for the whole scan, since ScanImage only switches it
-                    // for PLY.
+                    // for PCD.
                     arduino.ActivateLaser(true);
                     writer = new WriterAsc();
                     break;

@@ -63,7 +63,7 @@ namespace Simple3DScan.UI
                 return;
             }
 
-            // Only ASC left the laser on. PLY switches it off after each step.
+            // Only ASC left the laser on. PCD switches it off after each step.
             if (ConfigurationInformation.Places.FileFormat == FileFormat.Ascii)
             {
                 Arduino.ActivateLaser(false);
