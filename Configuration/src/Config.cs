@@ -29,7 +29,6 @@ namespace Configuration
         // Disposed when this block ends, so the file is closed even when it does not deserialize.
         using var reader = new StreamReader("Configuration.xml");
         Information = (Information) serializer.Deserialize(reader);
-        reader.Close();
 
         // XmlSerializer never calls the setter of an element absent from the file, so that
         // property keeps its default and is filled in here.

@@ -32,8 +32,6 @@ namespace PointWriter
                 // Coordinates are narrowed to float, so digits beyond single precision are lost.
                 writer.WriteLine("{0} {1} {2}", (float)p.X, (float)p.Y, (float)p.Z);
             }
-
-            writer.Close();
         }
     }
 }

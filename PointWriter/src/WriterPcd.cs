@@ -34,8 +34,6 @@ namespace PointWriter
                 // takes the number as those packed bits.
                 writer.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2} {3}", (float)p.X, (float)p.Y, (float)p.Z, (p.Color.R << 16) | (p.Color.G << 8) | p.Color.B));
             }
-
-            writer.Close();
         }
 
         [LogException]

@@ -41,7 +41,6 @@ namespace Translator
                 germanDictionary.Add(splittedLine[0], splittedLine[1]);
 
             }
-            file.Close();
         }
 
         [Log]
